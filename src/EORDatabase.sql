@@ -8,45 +8,45 @@ CREATE TABLE Specialization (
 );
 CREATE TABLE Person (
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
-    Name TEXT,
-    BirthDate DATETIME,
-    BirthPlace TEXT,
-    Address TEXT,
-    PassportSeries TEXT,
-    PassportNumber TEXT,
-    PassportIssue TEXT,
-    PassportDateOfIssue DATETIME,
-    PaymentDetails TEXT,
-    Phone TEXT,
-    Email TEXT
+    Name TEXT NOT NULL,
+    BirthDate DATETIME NOT NULL,
+    BirthPlace TEXT NOT NULL,
+    Address TEXT NOT NULL,
+    PassportSeries TEXT NOT NULL,
+    PassportNumber TEXT NOT NULL,
+    PassportIssue TEXT NOT NULL,
+    PassportDateOfIssue DATETIME NOT NULL,
+    PaymentDetails TEXT NOT NULL,
+    Phone TEXT NOT NULL,
+    Email TEXT NOT NULL
 );
 CREATE TABLE Project (
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
-    Number TEXT,
-    Name TEXT,
-    SchoolId INTEGER REFERENCES School (Id),
-    Speciality TEXT,
-    Subject TEXT
+    Number TEXT NOT NULL,
+    Name TEXT NOT NULL,
+    SchoolId INTEGER NOT NULL REFERENCES School (Id),
+    Speciality TEXT NOT NULL,
+    Subject TEXT NOT NULL
 );
 CREATE TABLE Contract (
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
-    ProjectId INTEGER REFERENCES Project (Id),
-    AuthorId INTEGER REFERENCES Person (Id),
-    Number TEXT,
-    Date DATETIME,
-    Deadline DATETIME,
-    Fee DECIMAL,
-    Advance DECIMAL,
-    HandoverDoc DATETIME NULL,
-    ApprovalDoc DATETIME NULL
+    ProjectId INTEGER NOT NULL REFERENCES Project (Id),
+    AuthorId INTEGER NOT NULL REFERENCES Person (Id),
+    Number TEXT NOT NULL,
+    Date DATETIME NOT NULL,
+    Deadline DATETIME NOT NULL,
+    Fee DECIMAL NOT NULL,
+    Advance DECIMAL NOT NULL,
+    HandoverDoc DATETIME,
+    ApprovalDoc DATETIME
 );
 CREATE TABLE TenderContract (
     Id INTEGER PRIMARY KEY AUTOINCREMENT,
-    ProjectId INTEGER REFERENCES Project (Id),
-    AuthorId INTEGER REFERENCES Person (Id),
-    SpecializationId INTEGER REFERENCES Specialization (Id),
-    BeginDate DATETIME,
-    EndDate DATETIME,
-    Fee DECIMAL,
-    HandoverDoc DATETIME NULL
+    ProjectId INTEGER NOT NULL REFERENCES Project (Id),
+    AuthorId INTEGER NOT NULL REFERENCES Person (Id),
+    SpecializationId INTEGER NOT NULL REFERENCES Specialization (Id),
+    BeginDate DATETIME NOT NULL,
+    EndDate DATETIME NOT NULL,
+    Fee DECIMAL NOT NULL,
+    HandoverDoc DATETIME
 );

@@ -89,6 +89,12 @@ namespace BudgetApportionment
             this.projectId = projectId;
 
             InitializeComponent();
+            // Mono's Binding drops the designer's formattingEnabled, without which a NULL date throws
+            // instead of leaving the picker as it is.
+            this.dateDateTimePicker.DataBindings[0].FormattingEnabled = true;
+            this.deadlineDateTimePicker.DataBindings[0].FormattingEnabled = true;
+            this.approvalDocDateTimePicker.DataBindings[0].FormattingEnabled = true;
+            this.handoverDocDateTimePicker.DataBindings[0].FormattingEnabled = true;
         }
 
         private void contractBindingNavigatorSaveItem_Click(object sender, EventArgs e)
@@ -171,23 +177,27 @@ namespace BudgetApportionment
         private void buttonSaveChanges_Click(object sender, EventArgs e)
         {
             // An unchecked box means "no date": the column is set to DBNull and the picker's
-            // binding is dropped first, so Validate/EndEdit below cannot push the picker's value
-            // back over the null.
+            // binding is dropped first, so ValidateChildren/EndEdit below cannot push the picker's
+            // value back over the null.
             if (!checkBoxApproval.Checked)
             {
                 ((DataRowView)contractBindingSource.Current)["ApprovalDoc"] = System.DBNull.Value;
+                // Mono's Clear leaves the binding hooked to the picker, so it is told to write no more.
+                this.approvalDocDateTimePicker.DataBindings[0].DataSourceUpdateMode = DataSourceUpdateMode.Never;
                 this.approvalDocDateTimePicker.DataBindings.Clear();
             }
             if (!checkBoxHandover.Checked)
             {
                 ((DataRowView)contractBindingSource.Current)["HandoverDoc"] = System.DBNull.Value;
+                // Mono's Clear leaves the binding hooked to the picker, so it is told to write no more.
+                this.handoverDocDateTimePicker.DataBindings[0].DataSourceUpdateMode = DataSourceUpdateMode.Never;
                 this.handoverDocDateTimePicker.DataBindings.Clear();
             }
 
-            // Validate commits the control being edited, EndEdit ends the row edit, and only then
-            // does UpdateAll write Contract, Person and Project changes in insert, update, delete
-            // order.
-            this.Validate();
+            // ValidateChildren commits every bound control (Mono's Validate commits none), EndEdit
+            // ends the row edit, and only then does UpdateAll write Contract, Person and Project
+            // changes in insert, update, delete order.
+            this.ValidateChildren();
             this.contractBindingSource.EndEdit();
             this.tableAdapterManager.UpdateAll(this.eORDatabaseDataSet);
 

@@ -21,6 +21,10 @@ namespace BudgetApportionment
         {
             this.isNewPerson = isNewPerson;
             InitializeComponent();
+            // Mono's Binding drops the designer's formattingEnabled, without which a NULL date throws
+            // instead of leaving the picker as it is.
+            birthDateDateTimePicker.DataBindings[0].FormattingEnabled = true;
+            passportDateOfIssueDateTimePicker.DataBindings[0].FormattingEnabled = true;
         }
 
         private void FormPersonEdit_Load(object sender, EventArgs e)
@@ -43,7 +47,7 @@ namespace BudgetApportionment
 
         private void buttonSaveChanges_Click(object sender, EventArgs e)
         {
-            Validate();
+            ValidateChildren();
             // Commits the bound row so that UpdateAll writes the pending edit.
             personBindingSource.EndEdit();
             tableAdapterManager.UpdateAll(eORDatabaseDataSet);

@@ -45,7 +45,7 @@ namespace BudgetApportionment
 
         private void buttonSaveChanges_Click(object sender, EventArgs e)
         {
-            this.Validate();
+            this.ValidateChildren();
             // Commits the bound row before UpdateAll, which would otherwise miss a pending edit.
             this.projectBindingSource.EndEdit();
             this.tableAdapterManager.UpdateAll(this.eORDatabaseDataSet);

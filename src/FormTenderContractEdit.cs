@@ -38,6 +38,11 @@ namespace BudgetApportionment
             this.authorId = authorId;
             this.projectId = projectId;
             InitializeComponent();
+            // Mono's Binding drops the designer's formattingEnabled, without which a NULL date throws
+            // instead of leaving the picker as it is.
+            this.beginDateDateTimePicker.DataBindings[0].FormattingEnabled = true;
+            this.endDateDateTimePicker.DataBindings[0].FormattingEnabled = true;
+            this.handoverDocDateTimePicker.DataBindings[0].FormattingEnabled = true;
         }
         #endregion
         #region Обработчики событий
@@ -90,9 +95,11 @@ namespace BudgetApportionment
             if (!checkBoxHandover.Checked)
             {
                 (tenderContractBindingSource.Current as DataRowView)["HandoverDoc"] = DBNull.Value;
+                // Mono's Clear leaves the binding hooked to the picker, so it is told to write no more.
+                handoverDocDateTimePicker.DataBindings[0].DataSourceUpdateMode = DataSourceUpdateMode.Never;
                 handoverDocDateTimePicker.DataBindings.Clear();
             }
-            this.Validate();
+            this.ValidateChildren();
             this.tenderContractBindingSource.EndEdit();
             this.tableAdapterManager.UpdateAll(this.eORDatabaseDataSet);
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
