@@ -35,15 +35,11 @@ namespace BudgetApportionment.Tests
                 + " (2, 'П-2', 'Сказки', 2, 'Графика', 'Литература');");
         }
 
-        protected void Execute(string sql, params object[] values)
+        protected void Execute(string sql)
         {
             using (SqliteConnection connection = new SqliteConnection("Data Source=EORDatabase.db"))
             using (SqliteCommand command = new SqliteCommand(sql, connection))
             {
-                for (int i = 0; i < values.Length; i++)
-                {
-                    command.Parameters.AddWithValue("@p" + i, values[i]);
-                }
                 connection.Open();
                 command.ExecuteNonQuery();
             }
