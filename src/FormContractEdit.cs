@@ -165,6 +165,10 @@ namespace BudgetApportionment
                 // value into Date and Deadline.
                 dateDateTimePicker.Value = DateTime.Today;
                 deadlineDateTimePicker.Value = DateTime.Today;
+
+                // Both boxes start unchecked, so their pickers start disabled until one is checked.
+                approvalDocDateTimePicker.Enabled = false;
+                handoverDocDateTimePicker.Enabled = false;
             }
 
             this.groupBoxMain.Text = this.Text;

@@ -85,6 +85,8 @@ namespace BudgetApportionment
                 }
                 beginDateDateTimePicker.Value = DateTime.Today;
                 endDateDateTimePicker.Value = DateTime.Today;
+                // The box starts unchecked, so its picker starts disabled until it is checked.
+                handoverDocDateTimePicker.Enabled = false;
             }
             groupBoxMain.Text = this.Text;
         }

@@ -24,7 +24,10 @@ namespace BudgetApportionment.Tests
                 Find<TextBox>(form, "numberTextBox").Text = "А-2";
                 Find<TextBox>(form, "feeTextBox").Text = "2500";
                 Find<TextBox>(form, "advanceTextBox").Text = "500";
+                Assert.False(Find<DateTimePicker>(form, "approvalDocDateTimePicker").Enabled);
+                Assert.False(Find<DateTimePicker>(form, "handoverDocDateTimePicker").Enabled);
                 Find<CheckBox>(form, "checkBoxApproval").Checked = true;
+                Assert.True(Find<DateTimePicker>(form, "approvalDocDateTimePicker").Enabled);
                 Find<DateTimePicker>(form, "approvalDocDateTimePicker").Value = new DateTime(2026, 3, 5);
                 Save(form);
             }

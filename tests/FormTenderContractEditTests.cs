@@ -20,6 +20,7 @@ namespace BudgetApportionment.Tests
                 Assert.Equal(2, Find<ComboBox>(form, "authorIdComboBox").SelectedValue);
                 Assert.Equal(DateTime.Today, Find<DateTimePicker>(form, "beginDateDateTimePicker").Value.Date);
                 Assert.Equal(DateTime.Today, Find<DateTimePicker>(form, "endDateDateTimePicker").Value.Date);
+                Assert.False(Find<DateTimePicker>(form, "handoverDocDateTimePicker").Enabled);
                 Find<ComboBox>(form, "projectIdComboBox").SelectedIndex = 1;
                 Find<ComboBox>(form, "specializationIdComboBox").SelectedIndex = 1;
                 Find<DateTimePicker>(form, "endDateDateTimePicker").Value = new DateTime(2027, 1, 31);
